@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace RadTabControlWithFrame
+{
+    public partial class App : Application
+    {
+    }
+}
