@@ -9,8 +9,8 @@ namespace RadTabControlWithFrame.Tests
 {
     public class MenuLinkTests
     {
-        // Job 2: each menu item's link, "/" + Name + Header + "View.xaml" as MainMenu_ItemClick
-        // builds it, names a page compiled into the program.
+        // Job 2: each menu item's link, Name + Header + "View.xaml" as MainMenu_ItemClick builds it,
+        // names a page compiled into the program (as its lower-case .baml).
         [Fact]
         public void EveryMenuItemLinksToACompiledPage()
         {
@@ -23,8 +23,8 @@ namespace RadTabControlWithFrame.Tests
             Assert.Equal(4, items.Count);
             foreach (var item in items)
             {
-                string uri = "/" + (string)item.Attribute(x + "Name") + (string)item.Attribute("Header") + "View.xaml";
-                Assert.Contains(uri.TrimStart('/').Replace(".xaml", ".baml").ToLowerInvariant(), pages);
+                string page = (string)item.Attribute(x + "Name") + (string)item.Attribute("Header") + "View.baml";
+                Assert.Contains(page.ToLowerInvariant(), pages);
             }
         }
     }
