@@ -23,11 +23,11 @@ namespace RadTabControlWithFrame
                 // The tab header is the menu item's Name and Header joined by a space, e.g.
                 // "Customers List"; one new tab is added per click, even for a screen already
                 // open.
-                RadTabItem tabItem = new RadTabItem() { Header = menuItem.Name.ToString() + " " + menuItem.Header.ToString() };
+                RadTabItem tabItem = new RadTabItem() { Header = menuItem.Name + " " + menuItem.Header.ToString() };
                 // The page path is built from the same two values with no space, so "Customer" and
                 // "Detail" give "/CustomerDetailView.xaml"; renaming a menu item or page breaks
                 // this link.
-                string uri = "/" + menuItem.Name.ToString() + menuItem.Header.ToString() + "View.xaml";
+                string uri = "/" + menuItem.Name + menuItem.Header.ToString() + "View.xaml";
                 Frame frame = new Frame();
                 frame.Navigate(new Uri(uri, UriKind.Relative));
                 tabItem.Content = frame;
